@@ -1,0 +1,16 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+
+namespace JalneRel
+{
+    public partial class Mission : UserControl
+    {
+        public Mission()
+        {
+            // Loads the XAML layout; LayoutRoot is null before this call returns.
+            this.InitializeComponent();
+        }
+    }
+}
